@@ -19,7 +19,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Controls.Controls;
     using Peldevio.ApplicationFramework.Controls.Symbol;
 
-    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public partial class MainScreen : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>
