@@ -198,12 +198,13 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
 
         /// <summary>
-        /// The topmost primitive under the pointer, groups aside, takes the mouse-up.
+        /// The topmost primitive under the pointer, groups aside, takes the mouse-up; a screen
+        /// behind an open modal popup takes none.
         /// </summary>
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
-            for (int i = DrawingPrimitives.Count - 1; i >= 0; i--)
+            for (int i = DrawingPrimitives.Count - 1; i >= 0 && Enabled; i--)
             {
                 BaseObject primitive = DrawingPrimitives[i];
                 if (!(primitive is GroupCF) && BoundsOf(primitive).Contains(e.Location))

@@ -107,7 +107,7 @@ namespace ValveControl.Tests
         }
 
         [Fact]
-        public void ConfirmStaysInsideTheScreenAtItsRightAndBottomEdgesAndCancelWritesNothing()
+        public void ConfirmStaysInsideTheScreenKeepsTheScreenFromTapsAndCancelWritesNothing()
         {
             Screen.Run(() =>
             {
@@ -115,6 +115,8 @@ namespace ValveControl.Tests
                 Screen.Tap(screen, 724, 106);
                 Confirm confirm = Globals.Confirm;
                 Assert.Equal(new Point(708 - 251, 91), confirm.Location);
+                Screen.Tap(screen, 319, 358);
+                Assert.Equal(1, (int)Globals.Tags.ValveToOperate.Value);
                 TapConfirm(CancelX, CancelY);
                 Assert.True(confirm.IsDisposed);
                 Screen.Tap(screen, 26, 424);
