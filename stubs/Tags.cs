@@ -38,11 +38,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
             return new VariantValue(value);
         }
 
-        public static implicit operator VariantValue(double value)
-        {
-            return new VariantValue(value);
-        }
-
         public static implicit operator VariantValue(string value)
         {
             return new VariantValue(value);
