@@ -204,7 +204,11 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
-            for (int i = DrawingPrimitives.Count - 1; i >= 0 && Enabled; i--)
+            if (!Enabled)
+            {
+                return;
+            }
+            for (int i = DrawingPrimitives.Count - 1; i >= 0; i--)
             {
                 BaseObject primitive = DrawingPrimitives[i];
                 if (!(primitive is GroupCF) && BoundsOf(primitive).Contains(e.Location))
