@@ -394,7 +394,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.linearconvertercf7.StartDataValue = 0D;
             this.linearconvertercf7.StartPropertyValue = 302D;
             this.linearconvertercf8.EndDataValue = 1D;
-            this.linearconvertercf8.EndPropertyValue = 575D;
+            this.linearconvertercf8.EndPropertyValue = 558D;
             this.linearconvertercf8.StartDataValue = 0D;
             this.linearconvertercf8.StartPropertyValue = 561D;
             ((Peldevio.ApplicationFramework.Controls.Controls.BaseObject)this.m_AnalogNumeric5).DelayMouseInputPeriod = 0;

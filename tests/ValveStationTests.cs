@@ -191,7 +191,7 @@ namespace ValveControl.Tests
                 Assert.Equal(1, (int)Globals.Tags.CurrentLanguage.Value);
                 Assert.Equal(new[] { "Idioma", "Recirculación", "Abierta", "Cerrada" }, labels.Select(name => Screen.Get<Label>(screen, name).Text));
                 Assert.Equal(540, Screen.Get<Label>(screen, "m_Text27").Top);
-                Assert.Equal(575, Screen.Get<AnalogNumeric>(screen, "m_AnalogNumeric5").Top);
+                Assert.Equal(558, Screen.Get<AnalogNumeric>(screen, "m_AnalogNumeric5").Top);
                 Globals.Confirm.Show();
                 Assert.Equal("Abrir", Screen.Get<Peldevio.ApplicationFramework.Controls.Controls.Button>(Globals.Confirm, "m_OpenButton").Text);
                 TapConfirm(CancelX, CancelY);
