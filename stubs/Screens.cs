@@ -256,7 +256,7 @@ namespace Peldevio.ApplicationFramework.Common.MultiLanguage
         /// </summary>
         public static void ApplyResourcesOnForm(Peldevio.ApplicationFramework.Controls.Controls.Form screen)
         {
-            ((System.Windows.Forms.Form)screen).Text = new MultiLanguageResourceManager(screen.GetType()).GetText(screen.Name + ".ScreenTitle", screen.ScreenTitle);
+            screen.Text = new MultiLanguageResourceManager(screen.GetType()).GetText(screen.Name + ".ScreenTitle", screen.ScreenTitle);
         }
     }
 }
