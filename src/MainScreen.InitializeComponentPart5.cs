@@ -20,7 +20,7 @@ using Peldevio.ApplicationFramework.Controls.Events;
 using Peldevio.ApplicationFramework.Controls.Symbol;
 using Peldevio.ApplicationFramework.Interfaces;
 using Peldevio.ApplicationFramework.Tools;
-using tell = Peldevio.ApplicationFramework.Common.ClientKeyboardLocalization;
+using ClientKeyboardLocalization = Peldevio.ApplicationFramework.Common.ClientKeyboardLocalization;
 using sysTemplateCF = Peldevio.ApplicationFramework.Templates; // SuperGrid is a control in Peldevio.Applicationframework.Templates, and there is such a class in the Windows Framework
 using System.ComponentModel.Design;
 #endregion
