@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Controls.Symbol;
@@ -148,16 +149,17 @@ namespace Peldevio.ApplicationFramework.Generated
 
 		/// <summary>
 		/// Selects the valve (V4a is 104, V5a is 105) and opens the Confirm popup beside its symbol,
-		/// whose place is relative to its group where it has one. The 251 by 200 popup goes to the
-		/// right of the symbol where it fits on the 800 by 600 screen, else to its left.
+		/// whose place is relative to its group where it has one. The popup goes to the right of
+		/// the symbol where it fits on this screen, else to its left.
 		/// </summary>
 		private void OperateValve(int valve, SymbolCF valveSymbol, GroupCF group)
 		{
 			int left = valveSymbol.Left + (group == null ? 0 : group.Left);
 			int top = valveSymbol.Top + (group == null ? 0 : group.Top);
+			Size popup = Globals.Confirm.ClientSize;
 			Globals.Tags.ValveToOperate.Value = valve;
-			Globals.Tags.ConfirmLeft.Value = left + valveSymbol.Width + 251 <= 800 ? left + valveSymbol.Width : left - 251;
-			Globals.Tags.ConfirmTop.Value = Math.Min(top, 600 - 200);
+			Globals.Tags.ConfirmLeft.Value = left + valveSymbol.Width + popup.Width <= ClientSize.Width ? left + valveSymbol.Width : left - popup.Width;
+			Globals.Tags.ConfirmTop.Value = Math.Min(top, ClientSize.Height - popup.Height);
 			Globals.Confirm.Show();
 		}
 
