@@ -105,8 +105,7 @@ namespace Peldevio.ApplicationFramework.Generated
         }
         
         /// <summary>
-        /// This is the only numeric readout on the screen. AnalogNumericCFAdapter is the one
-        /// adapter type here that scripts can use for a numeric display value.
+        /// Numeric readouts use AnalogNumericCFAdapter, so scripts can reach their value.
         /// </summary>
         protected Peldevio.ApplicationFramework.Controls.Script.AnalogNumericCFAdapter AnalogNumeric1
         {

@@ -144,12 +144,12 @@ namespace Peldevio.ApplicationFramework.Generated
         private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text22;
         private Peldevio.ApplicationFramework.Controls.Controls.GroupCF m_Group25;
         /// <summary>
-        /// Starts false on every new instance; nothing in this constructor sets it.
+        /// Starts false; InitializeComponentPart5 sets it once the controls are set up.
         /// </summary>
         private bool m_Initialized_MainScreen = false;
         /// <summary>
-        /// The twelve converters are declared here but not referenced by any code in this class
-        /// body.
+        /// The twelve converters move texts and readouts to their places for the current language;
+        /// ConnectDataBindings binds them to CurrentLanguage.
         /// </summary>
         private Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf1;
         private Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf2;
@@ -870,9 +870,8 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             get
             {
-                // Group5 is the last property in this class. The other switches subscribed in the
-                // constructor, such as V10 and V24, are read there through properties of the same
-                // name, which must exist elsewhere in this partial class for it to compile.
+                // The accessors of the other elements, such as V10Switch and V24Switch, are in
+                // MainScreen.ScriptAdapters.cs.
                 return this.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.GroupCFAdapter>(this.m_Group5);
             }
         }
