@@ -325,7 +325,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		/// Clock tap handler. The audit entry is written before the date-and-time dialog is
 		/// requested, so the tap is logged even if the dialog is then cancelled or fails to open.
 		/// </summary>
-		private void m_DigitalClock_Action_PreviewMouseUp(object sender, EventArgs e)
+		private void m_DigitalClock_Action_MouseUp(object sender, EventArgs e)
 		{
 			GlobalsBase.AuditTrailService.LogAction("m_DigitalClock", "MouseUp", "Set Date and Time", "", "");
 			// The dialog service is looked up on every tap rather than cached. It must be

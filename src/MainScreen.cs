@@ -205,7 +205,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.V1Switch.MouseUp += new System.Windows.Forms.MouseEventHandler(this.V1Switch_MouseUp);
             this.V22Switch.MouseUp += new System.Windows.Forms.MouseEventHandler(this.V22Switch_MouseUp);
             this.V23Switch.MouseUp += new System.Windows.Forms.MouseEventHandler(this.V23Switch_MouseUp);
-            this.m_DigitalClock.MouseUp += new System.EventHandler(this.m_DigitalClock_Action_PreviewMouseUp);
+            this.m_DigitalClock.MouseUp += new System.EventHandler(this.m_DigitalClock_Action_MouseUp);
             this.m_Picture3.MouseUp += new System.EventHandler(this.m_Picture3_Action_MouseUp);
             // Runs after every handler is attached and after the controls exist, so the language
             // applied here reaches controls that are already fully set up.
